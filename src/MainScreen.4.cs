@@ -6,30 +6,8 @@ using System;
 /// Keeps the game's progress in PlayerPrefs. Fields are only read from or written to storage by
 /// SaveGame, LoadGame and ResetGame.
 /// </summary>
-public class MainScreen : MonoBehaviour
+public partial class MainScreen : MonoBehaviour
 {
-	public double Money;
-	public string MoneyS;
-	public int FactoryCount;
-	public int FactoryCount2;
-	public int FactoryCount3;
-	public int FactoryCount4;
-	public int FactoryCount5;
-	public int FactoryCount6;
-	public int FactoryCount7;
-	public int FactoryCount8;
-	public int FactoryCount9;
-	int BuildCount = 0;
-	int TapCount = 0;
-	public double AllMoney;
-	public double SpentMoney;
-	public float RichPercent = 0;
-	public int GoldMoneyTap = 0;
-	public int UpgradeCount = 0;
-	public int AchiviementCount = 0;
-	public float TapsMoney = 0;
-	float GameHour, GameMinute, GameSecond;
-	public string Language;
 
 	/// <summary>
 	/// Writes every tracked value to PlayerPrefs under fixed keys. LoadGame and ResetGame must use

@@ -102,6 +102,7 @@ public partial class MainScreen : MonoBehaviour {
     void Start() {
         GoldMoneyActive = false;
 
+        if (!PlayerPrefs.HasKey("AllMoney")) ResetGame();
         LoadGame();
     }
 }
