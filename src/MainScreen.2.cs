@@ -128,6 +128,7 @@ public partial class MainScreen : MonoBehaviour
 			// can fire in the same frame. They all set the same message, and the later ones
 			// overwrite the earlier ones.
 			PlayerPrefs.SetInt("TimeCount1", 1);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
@@ -136,18 +137,21 @@ public partial class MainScreen : MonoBehaviour
 		if (GameMinute >= 5 && PlayerPrefs.GetInt("TimeCount1") < 2)
 		{
 			PlayerPrefs.SetInt("TimeCount1", 2);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
 		if (GameMinute >= 10 && PlayerPrefs.GetInt("TimeCount1") < 3)
 		{
 			PlayerPrefs.SetInt("TimeCount1", 3);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
 		if (GameMinute >= 30 && PlayerPrefs.GetInt("TimeCount1") < 4)
 		{
 			PlayerPrefs.SetInt("TimeCount1", 4);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
@@ -155,24 +159,28 @@ public partial class MainScreen : MonoBehaviour
 		if (GameHour >= 1 && PlayerPrefs.GetInt("TimeCount1") < 5)
 		{
 			PlayerPrefs.SetInt("TimeCount1", 5);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
 		if (GameHour >= 3 && PlayerPrefs.GetInt("TimeCount1") < 6)
 		{
 			PlayerPrefs.SetInt("TimeCount1", 6);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
 		if (GameHour >= 12 && PlayerPrefs.GetInt("TimeCount1") < 7)
 		{
 			PlayerPrefs.SetInt("TimeCount1", 7);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
 		if (GameHour >= 24 && PlayerPrefs.GetInt("TimeCount1") < 8)
 		{
 			PlayerPrefs.SetInt("TimeCount1", 8);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
@@ -180,6 +188,7 @@ public partial class MainScreen : MonoBehaviour
 		if (GameHour >= 168 && PlayerPrefs.GetInt("TimeCount1") < 9)
 		{
 			PlayerPrefs.SetInt("TimeCount1", 9);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
@@ -188,54 +197,63 @@ public partial class MainScreen : MonoBehaviour
 		if (TapsMoney >= 1 && PlayerPrefs.GetInt("MoneyForTap1") < 1)
 		{
 			PlayerPrefs.SetInt("MoneyForTap1", 1);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
 		if (TapsMoney >= 10 && PlayerPrefs.GetInt("MoneyForTap1") < 2)
 		{
 			PlayerPrefs.SetInt("MoneyForTap1", 2);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
 		if (TapsMoney >= 100 && PlayerPrefs.GetInt("MoneyForTap1") < 3)
 		{
 			PlayerPrefs.SetInt("MoneyForTap1", 3);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
 		if (TapsMoney >= 1000 && PlayerPrefs.GetInt("MoneyForTap1") < 4)
 		{
 			PlayerPrefs.SetInt("MoneyForTap1", 4);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
 		if (TapsMoney >= 10000 && PlayerPrefs.GetInt("MoneyForTap1") < 5)
 		{
 			PlayerPrefs.SetInt("MoneyForTap1", 5);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
 		if (TapsMoney >= 100000 && PlayerPrefs.GetInt("MoneyForTap1") < 6)
 		{
 			PlayerPrefs.SetInt("MoneyForTap1", 6);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
 		if (TapsMoney >= 1000000 && PlayerPrefs.GetInt("MoneyForTap1") < 7)
 		{
 			PlayerPrefs.SetInt("MoneyForTap1", 7);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
 		if (TapsMoney >= 5000000 && PlayerPrefs.GetInt("MoneyForTap1") < 8)
 		{
 			PlayerPrefs.SetInt("MoneyForTap1", 8);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
 		if (TapsMoney >= 15000000 && PlayerPrefs.GetInt("MoneyForTap1") < 9)
 		{
 			PlayerPrefs.SetInt("MoneyForTap1", 9);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
@@ -244,54 +262,63 @@ public partial class MainScreen : MonoBehaviour
 		if (TapCount >= 5 && PlayerPrefs.GetInt("AllTapCount1") < 1)
 		{
 			PlayerPrefs.SetInt("AllTapCount1", 1);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
 		if (TapCount >= 50 && PlayerPrefs.GetInt("AllTapCount1") < 2)
 		{
 			PlayerPrefs.SetInt("AllTapCount1", 2);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
 		if (TapCount >= 500 && PlayerPrefs.GetInt("AllTapCount1") < 3)
 		{
 			PlayerPrefs.SetInt("AllTapCount1", 3);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
 		if (TapCount >= 1500 && PlayerPrefs.GetInt("AllTapCount1") < 4)
 		{
 			PlayerPrefs.SetInt("AllTapCount1", 4);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
 		if (TapCount >= 5000 && PlayerPrefs.GetInt("AllTapCount1") < 5)
 		{
 			PlayerPrefs.SetInt("AllTapCount1", 5);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
 		if (TapCount >= 10000 && PlayerPrefs.GetInt("AllTapCount1") < 6)
 		{
 			PlayerPrefs.SetInt("AllTapCount1", 6);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
 		if (TapCount >= 50000 && PlayerPrefs.GetInt("AllTapCount1") < 7)
 		{
 			PlayerPrefs.SetInt("AllTapCount1", 7);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
 		if (TapCount >= 100000 && PlayerPrefs.GetInt("AllTapCount1") < 8)
 		{
 			PlayerPrefs.SetInt("AllTapCount1", 8);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
 		if (TapCount >= 1000000 && PlayerPrefs.GetInt("AllTapCount1") < 9)
 		{
 			PlayerPrefs.SetInt("AllTapCount1", 9);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
@@ -300,54 +327,63 @@ public partial class MainScreen : MonoBehaviour
 		if (AllMoney >= 1 && PlayerPrefs.GetInt("MoneyAll1") < 1)
 		{
 			PlayerPrefs.SetInt("MoneyAll1", 1);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
 		if (AllMoney >= 100 && PlayerPrefs.GetInt("MoneyAll1") < 2)
 		{
 			PlayerPrefs.SetInt("MoneyAll1", 2);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
 		if (AllMoney >= 1000 && PlayerPrefs.GetInt("MoneyAll1") < 3)
 		{
 			PlayerPrefs.SetInt("MoneyAll1", 3);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
 		if (AllMoney >= 10000 && PlayerPrefs.GetInt("MoneyAll1") < 4)
 		{
 			PlayerPrefs.SetInt("MoneyAll1", 4);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
 		if (AllMoney >= 100000 && PlayerPrefs.GetInt("MoneyAll1") < 5)
 		{
 			PlayerPrefs.SetInt("MoneyAll1", 5);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
 		if (AllMoney >= 1000000 && PlayerPrefs.GetInt("MoneyAll1") < 6)
 		{
 			PlayerPrefs.SetInt("MoneyAll1", 6);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
 		if (AllMoney >= 100000000 && PlayerPrefs.GetInt("MoneyAll1") < 7)
 		{
 			PlayerPrefs.SetInt("MoneyAll1", 7);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
 		if (AllMoney >= 1000000000 && PlayerPrefs.GetInt("MoneyAll1") < 8)
 		{
 			PlayerPrefs.SetInt("MoneyAll1", 8);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
 		if (AllMoney >= 1000000000000 && PlayerPrefs.GetInt("MoneyAll1") < 9)
 		{
 			PlayerPrefs.SetInt("MoneyAll1", 9);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
@@ -362,6 +398,7 @@ public partial class MainScreen : MonoBehaviour
 			if (PlayerPrefs.GetInt("MoneyPerSecondCount1") < 1)
 			{
 				PlayerPrefs.SetInt("MoneyPerSecondCount1", 1);
+				AchiviementCount += 1;
 				MessageNumber = 1;
 				MessageTimer = 2;
 			}
@@ -374,6 +411,7 @@ public partial class MainScreen : MonoBehaviour
 			if (PlayerPrefs.GetInt("MoneyPerSecondCount1") < 2)
 			{
 				PlayerPrefs.SetInt("MoneyPerSecondCount1", 2);
+				AchiviementCount += 1;
 				MessageNumber = 1;
 				MessageTimer = 2;
 			}
@@ -384,6 +422,7 @@ public partial class MainScreen : MonoBehaviour
 			if (PlayerPrefs.GetInt("MoneyPerSecondCount1") < 3)
 			{
 				PlayerPrefs.SetInt("MoneyPerSecondCount1", 3);
+				AchiviementCount += 1;
 				MessageNumber = 1;
 				MessageTimer = 2;
 			}
@@ -394,6 +433,7 @@ public partial class MainScreen : MonoBehaviour
 			if (PlayerPrefs.GetInt("MoneyPerSecondCount1") < 4)
 			{
 				PlayerPrefs.SetInt("MoneyPerSecondCount1", 4);
+				AchiviementCount += 1;
 				MessageNumber = 1;
 				MessageTimer = 2;
 			}
@@ -404,6 +444,7 @@ public partial class MainScreen : MonoBehaviour
 			if (PlayerPrefs.GetInt("MoneyPerSecondCount1") < 5)
 			{
 				PlayerPrefs.SetInt("MoneyPerSecondCount1", 5);
+				AchiviementCount += 1;
 				MessageNumber = 1;
 				MessageTimer = 2;
 			}
@@ -414,6 +455,7 @@ public partial class MainScreen : MonoBehaviour
 			if (PlayerPrefs.GetInt("MoneyPerSecondCount1") < 6)
 			{
 				PlayerPrefs.SetInt("MoneyPerSecondCount1", 6);
+				AchiviementCount += 1;
 				MessageNumber = 1;
 				MessageTimer = 2;
 			}
@@ -424,6 +466,7 @@ public partial class MainScreen : MonoBehaviour
 			if (PlayerPrefs.GetInt("MoneyPerSecondCount1") < 7)
 			{
 				PlayerPrefs.SetInt("MoneyPerSecondCount1", 7);
+				AchiviementCount += 1;
 				MessageNumber = 1;
 				MessageTimer = 2;
 			}
@@ -434,6 +477,7 @@ public partial class MainScreen : MonoBehaviour
 			if (PlayerPrefs.GetInt("MoneyPerSecondCount1") < 8)
 			{
 				PlayerPrefs.SetInt("MoneyPerSecondCount1", 8);
+				AchiviementCount += 1;
 				MessageNumber = 1;
 				MessageTimer = 2;
 			}
@@ -444,6 +488,7 @@ public partial class MainScreen : MonoBehaviour
 			if (PlayerPrefs.GetInt("MoneyPerSecondCount1") < 9)
 			{
 				PlayerPrefs.SetInt("MoneyPerSecondCount1", 9);
+				AchiviementCount += 1;
 				MessageNumber = 1;
 				MessageTimer = 2;
 			}
@@ -457,6 +502,7 @@ public partial class MainScreen : MonoBehaviour
 			// from firing again, a cost changed elsewhere is not reset by these lines.
 			FactoryCost = 4;
 			PlayerPrefs.SetInt("AutoTapperCount1", 1);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
@@ -464,6 +510,7 @@ public partial class MainScreen : MonoBehaviour
 		{
 			FactoryCost = 12;
 			PlayerPrefs.SetInt("AutoTapperCount1", 2);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
@@ -471,6 +518,7 @@ public partial class MainScreen : MonoBehaviour
 		{
 			FactoryCost = 50;
 			PlayerPrefs.SetInt("AutoTapperCount1", 3);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
@@ -478,6 +526,7 @@ public partial class MainScreen : MonoBehaviour
 		{
 			FactoryCost = 123;
 			PlayerPrefs.SetInt("AutoTapperCount1", 4);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
@@ -485,6 +534,7 @@ public partial class MainScreen : MonoBehaviour
 		{
 			FactoryCost = 1234;
 			PlayerPrefs.SetInt("AutoTapperCount1", 5);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
@@ -496,6 +546,7 @@ public partial class MainScreen : MonoBehaviour
 			// PlayerPrefs key.
 			FactoryCost2 = 4;
 			PlayerPrefs.SetInt("PostmanCount1", 1);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
@@ -503,6 +554,7 @@ public partial class MainScreen : MonoBehaviour
 		{
 			FactoryCost2 = 12;
 			PlayerPrefs.SetInt("PostmanCount1", 2);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
@@ -510,6 +562,7 @@ public partial class MainScreen : MonoBehaviour
 		{
 			FactoryCost2 = 50;
 			PlayerPrefs.SetInt("PostmanCount1", 3);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
@@ -517,6 +570,7 @@ public partial class MainScreen : MonoBehaviour
 		{
 			FactoryCost2 = 123;
 			PlayerPrefs.SetInt("PostmanCount1", 4);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
@@ -524,6 +578,7 @@ public partial class MainScreen : MonoBehaviour
 		{
 			FactoryCost2 = 1234;
 			PlayerPrefs.SetInt("PostmanCount1", 5);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
@@ -534,6 +589,7 @@ public partial class MainScreen : MonoBehaviour
 			// Third building kind, same tiers and costs.
 			FactoryCost3 = 4;
 			PlayerPrefs.SetInt("MiniMarketCount1", 1);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
@@ -541,6 +597,7 @@ public partial class MainScreen : MonoBehaviour
 		{
 			FactoryCost3 = 12;
 			PlayerPrefs.SetInt("MiniMarketCount1", 2);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
@@ -548,6 +605,7 @@ public partial class MainScreen : MonoBehaviour
 		{
 			FactoryCost3 = 50;
 			PlayerPrefs.SetInt("MiniMarketCount1", 3);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
@@ -555,6 +613,7 @@ public partial class MainScreen : MonoBehaviour
 		{
 			FactoryCost3 = 123;
 			PlayerPrefs.SetInt("MiniMarketCount1", 4);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
@@ -562,6 +621,7 @@ public partial class MainScreen : MonoBehaviour
 		{
 			FactoryCost3 = 1234;
 			PlayerPrefs.SetInt("MiniMarketCount1", 5);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
@@ -572,6 +632,7 @@ public partial class MainScreen : MonoBehaviour
 			// Fourth building kind, same tiers and costs.
 			FactoryCost4 = 4;
 			PlayerPrefs.SetInt("CafeCount1", 1);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
@@ -579,6 +640,7 @@ public partial class MainScreen : MonoBehaviour
 		{
 			FactoryCost4 = 12;
 			PlayerPrefs.SetInt("CafeCount1", 2);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
@@ -586,6 +648,7 @@ public partial class MainScreen : MonoBehaviour
 		{
 			FactoryCost4 = 50;
 			PlayerPrefs.SetInt("CafeCount1", 3);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
@@ -593,6 +656,7 @@ public partial class MainScreen : MonoBehaviour
 		{
 			FactoryCost4 = 123;
 			PlayerPrefs.SetInt("CafeCount1", 4);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
@@ -600,6 +664,7 @@ public partial class MainScreen : MonoBehaviour
 		{
 			FactoryCost4 = 1234;
 			PlayerPrefs.SetInt("CafeCount1", 5);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
@@ -610,6 +675,7 @@ public partial class MainScreen : MonoBehaviour
 			// Fifth building kind, same tiers and costs.
 			FactoryCost5 = 4;
 			PlayerPrefs.SetInt("OilCount1", 1);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
@@ -617,6 +683,7 @@ public partial class MainScreen : MonoBehaviour
 		{
 			FactoryCost5 = 12;
 			PlayerPrefs.SetInt("OilCount1", 2);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
@@ -624,6 +691,7 @@ public partial class MainScreen : MonoBehaviour
 		{
 			FactoryCost5 = 50;
 			PlayerPrefs.SetInt("OilCount1", 3);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
@@ -631,6 +699,7 @@ public partial class MainScreen : MonoBehaviour
 		{
 			FactoryCost5 = 123;
 			PlayerPrefs.SetInt("OilCount1", 4);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
@@ -638,6 +707,7 @@ public partial class MainScreen : MonoBehaviour
 		{
 			FactoryCost5 = 1234;
 			PlayerPrefs.SetInt("OilCount1", 5);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
@@ -648,6 +718,7 @@ public partial class MainScreen : MonoBehaviour
 			// Sixth building kind, same tiers and costs.
 			FactoryCost6 = 4;
 			PlayerPrefs.SetInt("CrystalMiningCount1", 1);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
@@ -655,6 +726,7 @@ public partial class MainScreen : MonoBehaviour
 		{
 			FactoryCost6 = 12;
 			PlayerPrefs.SetInt("CrystalMiningCount1", 2);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
@@ -662,6 +734,7 @@ public partial class MainScreen : MonoBehaviour
 		{
 			FactoryCost6 = 50;
 			PlayerPrefs.SetInt("CrystalMiningCount1", 3);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
@@ -669,6 +742,7 @@ public partial class MainScreen : MonoBehaviour
 		{
 			FactoryCost6 = 123;
 			PlayerPrefs.SetInt("CrystalMiningCount1", 4);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
@@ -676,6 +750,7 @@ public partial class MainScreen : MonoBehaviour
 		{
 			FactoryCost6 = 1234;
 			PlayerPrefs.SetInt("CrystalMiningCount1", 5);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
@@ -686,6 +761,7 @@ public partial class MainScreen : MonoBehaviour
 			// Seventh building kind, same tiers.
 			FactoryCost7 = 4;
 			PlayerPrefs.SetInt("QuantumLabCount1", 1);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
@@ -693,6 +769,7 @@ public partial class MainScreen : MonoBehaviour
 		{
 			FactoryCost7 = 12;
 			PlayerPrefs.SetInt("QuantumLabCount1", 2);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
@@ -700,6 +777,7 @@ public partial class MainScreen : MonoBehaviour
 		{
 			FactoryCost7 = 55;
 			PlayerPrefs.SetInt("QuantumLabCount1", 3);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
@@ -707,6 +785,7 @@ public partial class MainScreen : MonoBehaviour
 		{
 			FactoryCost7 = 123;
 			PlayerPrefs.SetInt("QuantumLabCount1", 4);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
@@ -714,6 +793,7 @@ public partial class MainScreen : MonoBehaviour
 		{
 			FactoryCost7 = 1234;
 			PlayerPrefs.SetInt("QuantumLabCount1", 5);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
@@ -724,6 +804,7 @@ public partial class MainScreen : MonoBehaviour
 			// Eighth building kind, same tiers and costs.
 			FactoryCost8 = 4;
 			PlayerPrefs.SetInt("PlanetCount1", 1);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
@@ -731,6 +812,7 @@ public partial class MainScreen : MonoBehaviour
 		{
 			FactoryCost8 = 12;
 			PlayerPrefs.SetInt("PlanetCount1", 2);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
@@ -738,6 +820,7 @@ public partial class MainScreen : MonoBehaviour
 		{
 			FactoryCost8 = 50;
 			PlayerPrefs.SetInt("PlanetCount1", 3);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
@@ -745,6 +828,7 @@ public partial class MainScreen : MonoBehaviour
 		{
 			FactoryCost8 = 123;
 			PlayerPrefs.SetInt("PlanetCount1", 4);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
@@ -752,6 +836,7 @@ public partial class MainScreen : MonoBehaviour
 		{
 			FactoryCost8 = 1234;
 			PlayerPrefs.SetInt("PlanetCount1", 5);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
@@ -762,6 +847,7 @@ public partial class MainScreen : MonoBehaviour
 			// Ninth building kind, same tiers and costs.
 			FactoryCost9 = 4;
 			PlayerPrefs.SetInt("DarkMatterCount1", 1);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
@@ -769,6 +855,7 @@ public partial class MainScreen : MonoBehaviour
 		{
 			FactoryCost9 = 12;
 			PlayerPrefs.SetInt("DarkMatterCount1", 2);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
@@ -776,6 +863,7 @@ public partial class MainScreen : MonoBehaviour
 		{
 			FactoryCost9 = 50;
 			PlayerPrefs.SetInt("DarkMatterCount1", 3);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
@@ -783,6 +871,7 @@ public partial class MainScreen : MonoBehaviour
 		{
 			FactoryCost9 = 123;
 			PlayerPrefs.SetInt("DarkMatterCount1", 4);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}
@@ -790,6 +879,7 @@ public partial class MainScreen : MonoBehaviour
 		{
 			FactoryCost9 = 1234;
 			PlayerPrefs.SetInt("DarkMatterCount1", 5);
+			AchiviementCount += 1;
 			MessageNumber = 1;
 			MessageTimer = 2;
 		}

@@ -68,4 +68,23 @@ public class GameTests
 		player.Wait(5);
 		Assert.True(Shows("label", "Y o u r  m o n e y : 1.60 $"));
 	}
+
+	[Fact]
+	public void AnUnlockedTierRaisesTheAchievementCountOnceAndKeepsItAcrossASave()
+	{
+		Start();
+		for (int i = 0; i < 5; i++) player.Tap(900, 300);
+		Assert.Equal(1, PlayerPrefs.GetInt("AllTapCount1"));
+		Assert.True(Shows("label", "Achivement Unlock!"));
+		player.Wait(1);
+		Assert.Equal(1, screen.AchiviementCount);
+
+		TapButton("Exit");
+		Assert.True(player.Quit);
+		Start();
+		TapButton("Stats");
+
+		Assert.True(Shows("label", "Achiviements count: 1"));
+		Assert.False(Shows("label", "Achivement Unlock!"));
+	}
 }
