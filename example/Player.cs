@@ -27,7 +27,7 @@ public class Player
 		{
 			foreach (FieldInfo field in component.GetType().GetFields().Where(field => field.FieldType == typeof(Texture2D)))
 			{
-				field.SetValue(component, new Texture2D(1, 1) { name = field.Name });
+				field.SetValue(component, new Texture2D { name = field.Name });
 			}
 		}
 		screen.FallenMoney1 = new GameObject("FallenMoney1").transform;

@@ -94,17 +94,10 @@ namespace UnityEngine
 
 	public class Texture : Object
 	{
-		public int width;
-		public int height;
 	}
 
 	public class Texture2D : Texture
 	{
-		public Texture2D(int width, int height)
-		{
-			this.width = width;
-			this.height = height;
-		}
 	}
 
 	public class GUIStyle
@@ -114,12 +107,9 @@ namespace UnityEngine
 
 	public class GUISkin : Object
 	{
-		Dictionary<string, GUIStyle> styles = new Dictionary<string, GUIStyle>();
-
 		public GUIStyle GetStyle(string styleName)
 		{
-			if (!styles.ContainsKey(styleName)) styles[styleName] = new GUIStyle { name = styleName };
-			return styles[styleName];
+			return new GUIStyle { name = styleName };
 		}
 	}
 
