@@ -159,6 +159,7 @@ public partial class MainScreen : MonoBehaviour
 		PlayerPrefs.SetInt ("Factory9", 0);
 		PlayerPrefs.SetInt ("BuildCount", 0);
 		PlayerPrefs.SetInt ("TapCount", 0);
+		PlayerPrefs.SetFloat ("TapsMoney", 0);
 		PlayerPrefs.SetInt ("GoldMoneyTap", 0);
 		PlayerPrefs.SetInt ("UpgradeCount",0);
 		PlayerPrefs.SetInt ("AchiviementsCount", 0);

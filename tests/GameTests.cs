@@ -45,9 +45,12 @@ public class GameTests
 	[Fact]
 	public void FirstStartWithNothingSavedBeginsAtZeroInEnglish()
 	{
+		// Tap money left without a save is reset with the rest.
+		PlayerPrefs.SetFloat("TapsMoney", 50);
 		Start();
 
 		Assert.Equal(0, screen.Money);
+		Assert.Equal(0, screen.TapsMoney);
 		Assert.Equal("ENG", screen.Language);
 		Assert.True(Shows("label", "Y o u r  m o n e y : 0.00 $"));
 		Assert.True(Shows("button", "Auto tapper: 0 Cost: 5"));
