@@ -126,10 +126,8 @@ public partial class MainScreen : MonoBehaviour
 		FactoryCount7 = PlayerPrefs.GetInt ("Factory7");
 		FactoryCount8 = PlayerPrefs.GetInt ("Factory8");
 		FactoryCount9 = PlayerPrefs.GetInt ("Factory9");
-		string a = PlayerPrefs.GetString ("AllMoney");
-		AllMoney = Convert.ToDouble (a);
-		string b = PlayerPrefs.GetString ("SpentMoney");
-		SpentMoney = Convert.ToDouble (b);
+		AllMoney = Convert.ToDouble (PlayerPrefs.GetString ("AllMoney"));
+		SpentMoney = Convert.ToDouble (PlayerPrefs.GetString ("SpentMoney"));
 		AchiviementCount = PlayerPrefs.GetInt ("AchiviementsCount");
 		UpgradeCount = PlayerPrefs.GetInt ("UpgradeCount");
 		BuildCount = PlayerPrefs.GetInt ("BuildCount");
